@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace pomelo.area
+{
+	[Serializable, ProtoContract(Name=@"EquipRefineRequest")]
+	public partial class EquipRefineRequest : IExtensible
+	{
+		private string _equipId;
+		private string _attrkey;
+		private IExtension extensionObject;
+
+		[ProtoMember(1, IsRequired = true, Name=@"equipId", DataFormat = DataFormat.Default)]
+		public string equipId
+		{
+			get { return _equipId; }
+			set { _equipId = value; }
+		}
+		[ProtoMember(2, IsRequired = true, Name=@"attrkey", DataFormat = DataFormat.Default)]
+		public string attrkey
+		{
+			get { return _attrkey; }
+			set { _attrkey = value; }
+		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

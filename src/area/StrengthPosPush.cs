@@ -1,0 +1,37 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace pomelo.area
+{
+
+	[Serializable, ProtoContract(Name=@"StrengthPosPush")]
+	public partial class StrengthPosPush : IExtensible
+	{
+		private int _s2c_code;
+		private string _s2c_msg = "";
+		private readonly List<pomelo.item.EquipGridStrengthInfo> _strengthInfos = new List<pomelo.item.EquipGridStrengthInfo>();
+		private IExtension extensionObject;
+
+		[ProtoMember(1, IsRequired = true, Name=@"s2c_code", DataFormat = DataFormat.TwosComplement)]
+		public int s2c_code
+		{
+			get { return _s2c_code; }
+			set { _s2c_code = value; }
+		}
+		[ProtoMember(2, IsRequired = false, Name=@"s2c_msg", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string s2c_msg
+		{
+			get { return _s2c_msg; }
+			set { _s2c_msg = value; }
+		}
+		[ProtoMember(3, Name=@"strengthInfos", DataFormat = DataFormat.Default)]
+		public List<pomelo.item.EquipGridStrengthInfo> strengthInfos
+		{
+			get { return _strengthInfos; }
+		}
+			IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
