@@ -55,9 +55,9 @@ namespace pomelo.area
 			get { return _s2c_code; }
 			set { _s2c_code = value; }
 		}
-		private readonly List<SkillKeyStruct> _s2c_data = new List<SkillKeyStruct>();
+		private readonly List<SkillKey> _s2c_data = new List<SkillKey>();
 		[ProtoMember(2, Name = @"s2c_data", DataFormat = DataFormat.Default)]
-  public List<SkillKeyStruct> s2c_data
+  public List<SkillKey> s2c_data
   {
     get { return _s2c_data; }
   }

@@ -1,3 +1,4 @@
+using pomelo.area;
 namespace pomelo.player
 {
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Player")]
@@ -180,9 +181,9 @@ namespace pomelo.player
 			get { return _offlineBaseData; }
 			set { _offlineBaseData = value; }
 		}
-		private readonly global::System.Collections.Generic.List<SkillKeyStruct> _skillKeys = new global::System.Collections.Generic.List<SkillKeyStruct>();
+		private readonly global::System.Collections.Generic.List<SkillKey> _skillKeys = new global::System.Collections.Generic.List<SkillKey>();
 		[global::ProtoBuf.ProtoMember(31, Name=@"skillKeys", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<SkillKeyStruct> skillKeys
+		public global::System.Collections.Generic.List<SkillKey> skillKeys
 		{
 			get { return _skillKeys; }
 		}

@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using pomelo.area;
 
 namespace pomelo.revelry
 {
