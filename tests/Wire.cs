@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ProtoBuf;
+using Xunit;
 
 namespace pomelo.Tests
 {
@@ -20,6 +21,15 @@ namespace pomelo.Tests
 		{
 			using (var stream = new MemoryStream(Convert.FromHexString(hex)))
 				return Serializer.Deserialize<T>(stream);
+		}
+
+		// Reads a reply and checks that writing it again gives the same bytes, so that every field,
+		// those kept in extension slots too, goes out as it came in.
+		public static T Same<T>(string hex)
+		{
+			T message = Read<T>(hex);
+			Assert.Equal(hex, Write(message));
+			return message;
 		}
 	}
 }
