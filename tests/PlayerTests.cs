@@ -16,7 +16,9 @@ namespace pomelo.Tests
 				+ "CA010408011000"              // offlineBaseData
 				+ "DA01080801100018012000"      // setData
 				+ "FA0105080110E907"            // skillKeys: key 1 on skill 1001
-				+ "BA02140832101E1A016822016D280030013002480150008203070A0362616710018A03020801");
+				+ "BA02140832101E1A016822016D28003001300248015000"  // hookSetData with meltQcolor 1 and 2
+				+ "8203070A036261671001"        // functionList: "bag" open
+				+ "8A03020801");                // clientConfig: one KeyValueStruct
 			Assert.Equal("p1", player.id);
 			Assert.Equal(5000000000L, player.exp);
 			Assert.Equal(3000000000L, player.gold);
