@@ -100,7 +100,7 @@ namespace pomelo.area
 		}
 		private GiftOnlineData _s2c_data = null;
 		[ProtoMember(3, IsRequired = false, Name = @"s2c_data", DataFormat = DataFormat.Default)]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public GiftOnlineData s2c_data
 		{
 			get { return _s2c_data; }

@@ -369,7 +369,7 @@ namespace pomelo.area
 
 		private GoddessSkill _skill = null;
 		[ProtoMember(3, IsRequired = false, Name = @"skill", DataFormat = DataFormat.Default)]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public GoddessSkill skill
 		{
 			get { return _skill; }
@@ -504,7 +504,7 @@ namespace pomelo.area
 		}
 		private GoddessCommStruct _s2c_commData = null;
 		[ProtoMember(3, IsRequired = false, Name = @"s2c_commData", DataFormat = DataFormat.Default)]
-		[System.ComponentModel.DefaultValue((string)null)]
+		[System.ComponentModel.DefaultValue(null)]
 		public GoddessCommStruct s2c_commData
 		{
 			get { return _s2c_commData; }
