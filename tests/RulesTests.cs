@@ -7,7 +7,7 @@ using Xunit;
 
 namespace pomelo.Tests
 {
-	// The encoding rules that the jobs rest on, where no job's test already takes their path.
+	// The encoding rules that the messages rest on, where no other test already takes their path.
 	public class RulesTests
 	{
 		[Fact]
